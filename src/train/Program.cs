@@ -19,7 +19,14 @@ namespace syranor.exam.train
             if (Edate.CompareTo("20141231") > 0)
             {
                 MessageBox.Show("您使用的软件版本太老了， 请访问http://www.hamexam.example获取最新的软件！", "软件版本太老了 -by HamExam");
-                System.Diagnostics.Process.Start("http://www.hamexam.example/?s=syranor.exam.train");
+                try
+                {
+                    System.Diagnostics.Process.Start("http://www.hamexam.example/?s=syranor.exam.train");
+                }
+                catch (System.ComponentModel.Win32Exception)
+                {
+                    // No program opens the page here; the start goes on.
+                }
             }
             // Runs even when the build is outdated; the notice only informs.
             Application.Run(new FormMain());

@@ -470,11 +470,10 @@ namespace syranor.exam.train
         public DataSet fromXml(string buff)
         {
             _ds = new DataSet();
-            // The declaration claims GB2312 while the bytes come from Encoding.Default. Save2XML
-            // writes UTF-8, so reading matches only when the system code page agrees with the
-            // characters in the file.
+            // The bytes are made in GB2312, the encoding that the declaration names, whatever the
+            // system code page is.
             buff = "<?xml version=\"1.0\" encoding=\"GB2312\"?>\n" + buff;
-            _ds.ReadXml(new MemoryStream(System.Text.Encoding.Default.GetBytes(buff)));
+            _ds.ReadXml(new MemoryStream(System.Text.Encoding.GetEncoding("GB2312").GetBytes(buff)));
             return _ds;
         }
 
