@@ -64,13 +64,15 @@ namespace syranor.exam.train
             {
                 pictureBox.Image = Image.FromFile(question.ImagePath);
             }
+            RadioButton[] options = Options;
+            string[] texts = OptionTexts();
             int[] order = Enumerable.Range(0, 4).OrderBy(i => random.Next()).ToArray();
             for (int i = 0; i < 4; i++)
             {
-                Options[i].Tag = Letters[order[i]];
-                Options[i].Text = OptionTexts()[order[i]];
-                Options[i].Checked = false;
-                Options[i].Visible = true;
+                options[i].Tag = Letters[order[i]];
+                options[i].Text = texts[order[i]];
+                options[i].Checked = false;
+                options[i].Visible = true;
             }
             buttonConfirm.Enabled = true;
         }
