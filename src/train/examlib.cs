@@ -470,10 +470,10 @@ namespace syranor.exam.train
         public DataSet fromXml(string buff)
         {
             _ds = new DataSet();
-            // The bytes are made in GB2312, the encoding that the declaration names, whatever the
-            // system code page is.
-            buff = "<?xml version=\"1.0\" encoding=\"GB2312\"?>\n" + buff;
-            _ds.ReadXml(new MemoryStream(System.Text.Encoding.GetEncoding("GB2312").GetBytes(buff)));
+            // The bytes are made in UTF-8, the encoding that the declaration names, whatever the
+            // system code page is; it holds every character, GB2312 would lose µ or ².
+            buff = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n" + buff;
+            _ds.ReadXml(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(buff)));
             return _ds;
         }
 
@@ -484,7 +484,7 @@ namespace syranor.exam.train
             try
             {
                 stream = new MemoryStream();
-                writer = new XmlTextWriter(stream, Encoding.Default);
+                writer = new XmlTextWriter(stream, new UTF8Encoding());
 
                 xmlDS.WriteXml(writer);
                 int count = (int)stream.Length;

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Threading;
 using Xunit;
 
@@ -106,6 +107,8 @@ namespace syranor.exam.train.Tests
         [Fact]
         public void LevelAndProgressSurviveSaveAndLoad()
         {
+            // A ninth question whose µ has no GB2312 code.
+            File.AppendAllText(Path.Combine("data", "exam.dat"), "\n[I]LK0009\n[Q]1µA的电流流过1MΩ的电阻，电压为：\n");
             examlib lib = Fresh();
             lib.LEVEL = "B";
             lib.Save();
@@ -114,12 +117,13 @@ namespace syranor.exam.train.Tests
 
             examlib again = Fresh();
             Assert.Equal("B", again.LEVEL);
-            Assert.Equal("Load question 8 recored.", again.INFO);
+            Assert.Equal("Load question 9 recored.", again.INFO);
             Assert.Equal(1, again.OneSuccessCount);
             Assert.Equal(1, again.FailedCount);
             Question q = again.GetQuestion();
             Assert.Equal("LK0001", q.idx);
             Assert.Equal("业余无线电业务的主要目的是：", q.Text);
+            Assert.Equal("1µA的电流流过1MΩ的电阻，电压为：", Row(again, "LK0009")["q"]);
         }
     }
 }
