@@ -276,7 +276,7 @@ namespace syranor.exam.train
             questions = new Hashtable();
             Question question = null;
             FileStream fs = new System.IO.FileStream(@"data\exam.dat", System.IO.FileMode.Open, System.IO.FileAccess.Read);
-            StreamReader sr = new System.IO.StreamReader((Stream)fs);
+            StreamReader sr = new System.IO.StreamReader(fs);
             sr.BaseStream.Seek(0, SeekOrigin.Begin);
             string str = sr.ReadLine();
             while (str != null)
@@ -356,7 +356,7 @@ namespace syranor.exam.train
         protected bool Load4IDX(string file, string type)
         {
             FileStream fs = new System.IO.FileStream(file, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-            StreamReader sr = new System.IO.StreamReader((Stream)fs);
+            StreamReader sr = new System.IO.StreamReader(fs);
             sr.BaseStream.Seek(0, SeekOrigin.Begin);
             string str = sr.ReadLine();
             string aa = "";
@@ -662,7 +662,7 @@ namespace syranor.exam.train
                 // A correct answer after a wrong one moves the count from -1 to 0, which selects
                 // the first interval of 300 seconds.
                 r["successcount"] = long.Parse(r["successcount"].ToString()) + 1;
-                cnt = (int)int.Parse(r["successcount"].ToString());
+                cnt = int.Parse(r["successcount"].ToString());
 
                 long ripe = 0;
                 // Review intervals in seconds, indexed by the new success count and clamped to the
@@ -691,14 +691,14 @@ namespace syranor.exam.train
             }
             else
             {
-                cnt = (int)int.Parse(r["successcount"].ToString());
+                cnt = int.Parse(r["successcount"].ToString());
                 // A wrong answer always resets the count to -1, whatever it was before, so
                 // FailedCount picks it up and the next correct answer starts from interval index
                 // 0.
                 cnt = -1;
                 r["successcount"] = cnt;
                 r["ripe"] = 5L;
-                r["errcount"] = (int)int.Parse(r["errcount"].ToString()) + 1;
+                r["errcount"] = int.Parse(r["errcount"].ToString()) + 1;
                 // Due again after five seconds, so the second Select in GetQuestion offers it
                 // again almost at once.
                 r["ticks"] = DateTime.Now.Ticks / 10000000 + 5;
