@@ -209,8 +209,8 @@ namespace syranor.exam.train
                 if (_ds.Tables["question"] == null) return 0;
                 long timeleft = 0;
                 // Schedule times are stored as whole seconds: DateTime ticks are 100 ns, so
-                // dividing by 10000000 gives seconds.
-                long dtnow = DateTime.Now.Ticks / 10000000;
+                // dividing by TimeSpan.TicksPerSecond gives seconds.
+                long dtnow = DateTime.Now.Ticks / TimeSpan.TicksPerSecond;
                 // Seconds until the next scheduled question. Returns 0 when nothing lies in the
                 // future, or when a question is due at exactly this second.
                 rows = _ds.Tables["question"].Select(String.Format("i" + LEVEL.ToLower() + "=true and ticks>=" + dtnow),"ticks,ripe,errcount desc,idx");
@@ -570,7 +570,7 @@ namespace syranor.exam.train
             // question is actually returned.
             if (this.creview > 4)
             {
-                rows = _ds.Tables["question"].Select(String.Format("i" + LEVEL.ToLower() + "=true and ticks=0", DateTime.Now.Ticks / 10000000), "ripe,errcount desc,idx");
+                rows = _ds.Tables["question"].Select(String.Format("i" + LEVEL.ToLower() + "=true and ticks=0", DateTime.Now.Ticks / TimeSpan.TicksPerSecond), "ripe,errcount desc,idx");
                 if (rows.Length > 0)
                 {
                     if (
@@ -598,7 +598,7 @@ namespace syranor.exam.train
             // Due questions are those with ticks set and not after now, in whole seconds. The
             // earliest ripe comes first; among equal ripe values the most recently due comes
             // first.
-            rows = _ds.Tables["question"].Select(String.Format("i" + LEVEL.ToLower() + "=true and ticks>0 and ticks<=" + DateTime.Now.Ticks / 10000000), "ripe,ticks desc,ripe,errcount desc,idx");
+            rows = _ds.Tables["question"].Select(String.Format("i" + LEVEL.ToLower() + "=true and ticks>0 and ticks<=" + DateTime.Now.Ticks / TimeSpan.TicksPerSecond), "ripe,ticks desc,ripe,errcount desc,idx");
             if (rows.Length > 0)
             {
                 if (
@@ -624,7 +624,7 @@ namespace syranor.exam.train
                 // Nothing is due, so the first unseen question is offered. The format argument is
                 // unused because the filter holds no placeholder. Returns null when nothing is due
                 // and no new question remains.
-                rows = _ds.Tables["question"].Select(String.Format("i" + LEVEL.ToLower() + "=true and ticks=0", DateTime.Now.Ticks / 10000000), "ripe,errcount desc,idx");
+                rows = _ds.Tables["question"].Select(String.Format("i" + LEVEL.ToLower() + "=true and ticks=0", DateTime.Now.Ticks / TimeSpan.TicksPerSecond), "ripe,errcount desc,idx");
                 if (rows.Length > 0)
                 {
                     if (
@@ -682,11 +682,11 @@ namespace syranor.exam.train
                 r["ripe"] = ripe;
                 if (long.Parse(r["ripe"].ToString()) == 0)
                 {
-                    r["ticks"] = DateTime.Now.Ticks / 10000000 + long.Parse(r["ripe"].ToString());
+                    r["ticks"] = DateTime.Now.Ticks / TimeSpan.TicksPerSecond + long.Parse(r["ripe"].ToString());
                 }
                 else
                 {
-                    r["ticks"] = DateTime.Now.Ticks / 10000000 + long.Parse(r["ripe"].ToString());
+                    r["ticks"] = DateTime.Now.Ticks / TimeSpan.TicksPerSecond + long.Parse(r["ripe"].ToString());
                 }
             }
             else
@@ -701,7 +701,7 @@ namespace syranor.exam.train
                 r["errcount"] = int.Parse(r["errcount"].ToString()) + 1;
                 // Due again after five seconds, so the second Select in GetQuestion offers it
                 // again almost at once.
-                r["ticks"] = DateTime.Now.Ticks / 10000000 + 5;
+                r["ticks"] = DateTime.Now.Ticks / TimeSpan.TicksPerSecond + 5;
             }
             r.EndEdit();
             // Changes are accepted and written to disk on every answer, so each call rewrites the
