@@ -359,7 +359,7 @@ namespace syranor.exam.train
             StreamReader sr = new System.IO.StreamReader(fs);
             sr.BaseStream.Seek(0, SeekOrigin.Begin);
             string str = sr.ReadLine();
-            string aa = "";
+            string idxs = "";
             while (str != null)
             {//each line start
                 if (str != null && str.Length > 2)
@@ -388,7 +388,7 @@ namespace syranor.exam.train
                 {//track able error
                 }
 
-                aa += "," + str;
+                idxs += "," + str;
                 str = sr.ReadLine();
             }//each line end
             sr.Close();
@@ -519,7 +519,7 @@ namespace syranor.exam.train
             }
             catch (Exception e)
             {
-                string ss = e.Message;
+                string message = e.Message;
                 return null;
             }
             finally
